@@ -26,8 +26,6 @@ public partial class SelectPay : System.Web.UI.Page
     }
     protected void Button1_Click(object sender, EventArgs e)
     {
-        DataTable dt = new DataTable();
-
         string sql =" where 1=1";
         if (!string.IsNullOrEmpty(txtNum.Text))
         {
@@ -37,7 +35,7 @@ public partial class SelectPay : System.Web.UI.Page
         {
             sql += " and paymentNum='" + txtOrder.Text.Replace("'", "''") + "'";
         }
-        dt = bll.SelectOrder(sql);
+        DataTable dt = bll.SelectOrder(sql);
         this.GridView1.DataSource = dt;
         this.GridView1.DataBind();
     }
